@@ -1,0 +1,27 @@
+using System.Xml.Serialization;
+
+// この ソース コードは、xsd、バージョン 4.0.30319.1 によって自動生成されました。
+
+namespace VPR2VSQX4.VsqxFile.Vsq4_2 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/", IsNullable=false)]
+    public partial class vVoiceTable {
+        
+        private vVoice[] vVoiceField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("vVoice")]
+        public vVoice[] vVoice {
+            get {
+                return this.vVoiceField;
+            }
+            set {
+                this.vVoiceField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,136 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace VPR2VSQX4.VsqxFile.Vsq4_2
+{
+    [GeneratedCode("xsd", "4.0.30319.1"), DesignerCategory("code"), Serializable, DebuggerStepThrough, XmlType(AnonymousType=true, Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/"), XmlRoot(Namespace="http://www.yamaha.co.jp/vocaloid/schema/vsq4/", IsNullable=false)]
+    public class vsUnit
+    {
+        private byte tNoField;
+        private int iGinField;
+        private plug[] plugField;
+        private int sLvlField;
+        private byte sEnableField;
+        private byte mField;
+        private byte sField;
+        private int panField;
+        private int volField;
+
+        [XmlElement("tNo")]
+        public byte TrackNumber
+        {
+            get
+            {
+                return this.tNoField;
+            }
+            set
+            {
+                this.tNoField = value;
+            }
+        }
+
+        [XmlElement("iGin")]
+        public int InputGain
+        {
+            get
+            {
+                return this.iGinField;
+            }
+            set
+            {
+                this.iGinField = value;
+            }
+        }
+
+        [XmlElement("plug")]
+        public plug[] plug
+        {
+            get
+            {
+                return this.plugField;
+            }
+            set
+            {
+                this.plugField = value;
+            }
+        }
+
+        [XmlElement("sLvl")]
+        public int SendLevel
+        {
+            get
+            {
+                return this.sLvlField;
+            }
+            set
+            {
+                this.sLvlField = value;
+            }
+        }
+
+        public byte sEnable
+        {
+            get
+            {
+                return this.sEnableField;
+            }
+            set
+            {
+                this.sEnableField = value;
+            }
+        }
+
+        [XmlElement("m")]
+        public byte Mute
+        {
+            get
+            {
+                return this.mField;
+            }
+            set
+            {
+                this.mField = value;
+            }
+        }
+
+        [XmlElement("s")]
+        public byte Solo
+        {
+            get
+            {
+                return this.sField;
+            }
+            set
+            {
+                this.sField = value;
+            }
+        }
+
+        public int pan
+        {
+            get
+            {
+                return this.panField;
+            }
+            set
+            {
+                this.panField = value;
+            }
+        }
+
+        public int vol
+        {
+            get
+            {
+                return this.volField;
+            }
+            set
+            {
+                this.volField = value;
+            }
+        }
+    }
+}
