@@ -228,7 +228,7 @@ namespace VPR2VSQX4.TransWorker
                                     for (int e = 0; e < ctrl.events.Count; e++)
                                     {
                                         mCtrl newCtrl = new mCtrl();
-                                        newCtrl.posTick = (byte)ctrl.events[e].pos;
+                                        newCtrl.posTick = (int)ctrl.events[e].pos;
                                         newCtrl.attr = new typeParamAttr();
                                         newCtrl.attr.id = controllerKey;
                                         newCtrl.attr.Value = (int)ctrl.events[e].value;
@@ -274,6 +274,7 @@ namespace VPR2VSQX4.TransWorker
                                         vibDep.elem = new seqAttrElem[note.vibrato.depths.Count];
                                         for (int v2 = 0; v2 < note.vibrato.depths.Count; v2++)
                                         {
+                                            vibDep.elem[v2] = new seqAttrElem();
                                             vibDep.elem[v2].posNrm = (int)note.vibrato.depths[v2].pos;
                                             vibDep.elem[v2].elv = (int)note.vibrato.depths[v2].value;
                                         }
@@ -282,6 +283,7 @@ namespace VPR2VSQX4.TransWorker
                                         vibRate.elem = new seqAttrElem[note.vibrato.rates.Count];
                                         for (int v2 = 0; v2 < note.vibrato.rates.Count; v2++)
                                         {
+                                            vibRate.elem[v2] = new seqAttrElem();
                                             vibRate.elem[v2].posNrm = (int)note.vibrato.rates[v2].pos;
                                             vibRate.elem[v2].elv = (int)note.vibrato.rates[v2].value;
                                         }

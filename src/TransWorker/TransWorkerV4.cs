@@ -242,7 +242,7 @@ namespace VPR2VSQX4.TransWorker
                                                 var Work_Cur_ControllEvents = Work_Cur_CC_Item.events[i_event];
                                                 ControlChange cc_item = new ControlChange()
                                                 {
-                                                    t = (byte)Work_Cur_ControllEvents.pos,
+                                                    t = (int)Work_Cur_ControllEvents.pos,
                                                     v = new typeParamAttr()
                                                     {
                                                         id = ControllerName,

@@ -149,7 +149,7 @@ namespace VsqxToMidiLib
             // The track count covers every voice track plus one conductor track.
             _TrackCnt = Int16.Parse(Microsoft.VisualBasic.Conversion.Hex(TrackList.Count + 1), System.Globalization.NumberStyles.HexNumber);
         }
-        public void SaveMidi(string pPath, List<TempoTag> pTempoList)
+        public void SaveMidi(string pPath, List<mCommonMIDI.TempoTag> pTempoList)
         {
             Byte[] Header = System.Text.Encoding.ASCII.GetBytes("MThd");     //Header情報生成
             Byte[] HeaderT = { 0x0, 0x0, 0x0, 0x06 };	//Headerの長さ規定値
@@ -178,7 +178,7 @@ namespace VsqxToMidiLib
             long preTick = 0;
             for (short i = 0; i <= pTempoList.Count - 1; i++)
             {
-                TempoTag pTempo = pTempoList[i];
+                mCommonMIDI.TempoTag pTempo = pTempoList[i];
                 bool hast = i == 0;
                 if (hast)
                 {

@@ -6,7 +6,7 @@ namespace VsqxToMidiLib
     public class VsqxToMidi
     {
         private System.Xml.XmlDocument _Doc;
-        private  List<TempoTag> _tempoList;
+        private  List<mCommonMIDI.TempoTag> _tempoList;
         private List<mCommonMIDI.TrackTag> _TrackList;
 
         private  PelvaRex.Dao.ListCus<mCommonMIDI.musicalPart> _PartList;
@@ -219,9 +219,9 @@ namespace VsqxToMidiLib
 
         private void SetTempo()
         {
-            TempoTag tempo = new TempoTag();
+            mCommonMIDI.TempoTag tempo = new mCommonMIDI.TempoTag();
 
-            this._tempoList = new List<TempoTag>();
+            this._tempoList = new List<mCommonMIDI.TempoTag>();
 
             #region tempo
             foreach (Object li in _Doc["vsq3"]["masterTrack"])

@@ -17,7 +17,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2 {
         private string idField;
         
         [System.Xml.Serialization.XmlElementAttribute("cc")]
-        public seqCC[] ControlChanges {
+        public seqCC[] cc {
             get {
                 return this.ccField;
             }

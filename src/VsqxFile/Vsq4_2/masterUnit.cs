@@ -53,7 +53,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("rLvl")]
-        public int ReturnLevel
+        public int rLvl
         {
             get
             {
@@ -66,7 +66,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("vol")]
-        public int Volume
+        public int vol
         {
             get
             {

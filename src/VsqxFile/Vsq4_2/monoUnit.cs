@@ -19,7 +19,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         private int volField;
 
         [XmlElement("iGin")]
-        public int InputGain
+        public int iGin
         {
             get
             {
@@ -45,7 +45,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("sLvl")]
-        public int SendLevel
+        public int sLvl
         {
             get
             {
@@ -70,7 +70,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("m")]
-        public byte Mute
+        public byte m
         {
             get
             {
@@ -83,7 +83,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("s")]
-        public byte Solo
+        public byte s
         {
             get
             {

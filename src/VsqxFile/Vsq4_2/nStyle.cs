@@ -18,7 +18,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2 {
         private Sequence[] seqField;
         
         [System.Xml.Serialization.XmlElementAttribute("v")]
-        public typeParamAttr[] Params {
+        public typeParamAttr[] v {
             get {
                 return this.vField;
             }
@@ -28,7 +28,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("seq")]
-        public Sequence[] Sequences {
+        public Sequence[] seq {
             get {
                 return this.seqField;
             }

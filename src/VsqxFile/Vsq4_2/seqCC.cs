@@ -16,7 +16,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2 {
         private int vField;
         
         [System.Xml.Serialization.XmlElementAttribute("p")]
-        public int Position {
+        public int p {
             get {
                 return this.pField;
             }
@@ -26,7 +26,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("v")]
-        public int Value {
+        public int v {
             get {
                 return this.vField;
             }

@@ -14,7 +14,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         private byte pcField;
 
         [XmlElement("t")]
-        public int Tick
+        public int t
         {
             get
             {
@@ -27,7 +27,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("bs")]
-        public byte BankSelect
+        public byte bs
         {
             get
             {
@@ -40,7 +40,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("pc")]
-        public byte ProgramChange
+        public byte pc
         {
             get
             {

@@ -16,7 +16,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         private int volField;
 
         [XmlElement("iGin")]
-        public int InputGain
+        public int iGin
         {
             get
             {
@@ -42,7 +42,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("m")]
-        public byte Mute
+        public byte m
         {
             get
             {
@@ -55,7 +55,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("s")]
-        public byte Solo
+        public byte s
         {
             get
             {

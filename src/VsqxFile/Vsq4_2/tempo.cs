@@ -13,7 +13,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         private int vField;
 
         [XmlElement("t")]
-        public int Tick
+        public int t
         {
             get
             {
@@ -26,7 +26,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("v")]
-        public int TempoValue
+        public int v
         {
             get
             {

@@ -14,7 +14,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         private byte deField;
 
         [XmlElement("m")]
-        public int Measure
+        public int m
         {
             get
             {
@@ -27,7 +27,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("nu")]
-        public byte Numerator
+        public byte nu
         {
             get
             {
@@ -40,7 +40,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("de")]
-        public byte Denominator
+        public byte de
         {
             get
             {

@@ -16,7 +16,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         private sbyte opeField;
 
         [XmlElement("bre")]
-        public sbyte Breathiness
+        public sbyte bre
         {
             get
             {
@@ -29,7 +29,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("bri")]
-        public sbyte Brightness
+        public sbyte bri
         {
             get
             {
@@ -42,7 +42,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("cle")]
-        public sbyte Clearness
+        public sbyte cle
         {
             get
             {
@@ -55,7 +55,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("gen")]
-        public sbyte Gender
+        public sbyte gen
         {
             get
             {
@@ -68,7 +68,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("ope")]
-        public sbyte Opening
+        public sbyte ope
         {
             get
             {

@@ -22,7 +22,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         private bool planeFieldSpecified;
 
         [XmlElement("t")]
-        public int Tick
+        public int t
         {
             get
             {

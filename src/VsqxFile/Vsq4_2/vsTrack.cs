@@ -15,7 +15,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         private vsPart[] vsPartField;
 
         [XmlElement("tNo")]
-        public byte TrackNumber
+        public byte tNo
         {
             get
             {

@@ -20,7 +20,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         private int volField;
 
         [XmlElement("tNo")]
-        public byte TrackNumber
+        public byte tNo
         {
             get
             {
@@ -33,7 +33,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("iGin")]
-        public int InputGain
+        public int iGin
         {
             get
             {
@@ -59,7 +59,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("sLvl")]
-        public int SendLevel
+        public int sLvl
         {
             get
             {
@@ -84,7 +84,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("m")]
-        public byte Mute
+        public byte m
         {
             get
             {
@@ -97,7 +97,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2
         }
 
         [XmlElement("s")]
-        public byte Solo
+        public byte s
         {
             get
             {

@@ -29,7 +29,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2 {
         private string filePathField;
         
         [System.Xml.Serialization.XmlElementAttribute("t")]
-        public int Tick {
+        public int t {
             get {
                 return this.tField;
             }
@@ -66,7 +66,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fs")]
-        public uint SampleRate {
+        public uint fs {
             get {
                 return this.fsField;
             }
@@ -76,7 +76,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("rs")]
-        public byte Resolution {
+        public byte rs {
             get {
                 return this.rsField;
             }
@@ -86,7 +86,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4_2 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("nCh")]
-        public byte ChannelCount {
+        public byte nCh {
             get {
                 return this.nChField;
             }
