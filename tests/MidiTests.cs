@@ -15,7 +15,7 @@ namespace VPR2VSQX4.Tests
 
         static void AssertMidi(byte[] mid, byte[] tempo, params byte[] noteOnToOff)
         {
-            Assert.Equal(Header, mid.Subarray(0, Header.Length));
+            Assert.Equal(0, TestFiles.IndexOf(mid, Header));
             Assert.True(TestFiles.IndexOf(mid, tempo) > 0, "tempo");
             Assert.True(TestFiles.IndexOf(mid, noteOnToOff) > 0, "note on, lyric and note off");
         }

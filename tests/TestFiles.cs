@@ -115,11 +115,6 @@ namespace VPR2VSQX4.Tests
                 .SelectMany(p => p.Elements().Where(e => e.Name.LocalName == name)).ToArray();
         }
 
-        public static byte[] Subarray(this byte[] whole, int start, int length)
-        {
-            return whole.Skip(start).Take(length).ToArray();
-        }
-
         /// <summary>Where the bytes of part first stand in whole, or -1.</summary>
         public static int IndexOf(byte[] whole, params byte[] part)
         {
