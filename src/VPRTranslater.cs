@@ -31,10 +31,11 @@ namespace VPR2VSQX4
         {
             //ボタンを利用可能にします。
             this.btn_V5toV4.Enabled=Status;
-            // Only the three format-conversion buttons are toggled here; the three MIDI buttons
-            // stay enabled while a conversion thread is running.
             this.btn_V5toV3.Enabled=Status;
             this.btn_V4toV3.Enabled=Status;
+            this.btn_V5toMidi.Enabled=Status;
+            this.btn_V4toMidi.Enabled=Status;
+            this.btn_V3toMidi.Enabled=Status;
 
         }
         //=========================================================
@@ -211,9 +212,7 @@ namespace VPR2VSQX4
         private void startTransWorkerV4toV3(Object path)
         {
             TransWorkerV4toV3 transWorker = new TransWorkerV4toV3();
-            // This output name uses the _V5ToV3 suffix even though the input is a vsqx file, so
-            // its output name can match the one written by the V5-to-V3 path.
-            String outPath = Path.GetDirectoryName(path as String) + "\\" + Path.GetFileNameWithoutExtension(path as String) + "_V5ToV3.vsqx";
+            String outPath = Path.GetDirectoryName(path as String) + "\\" + Path.GetFileNameWithoutExtension(path as String) + "_V4ToV3.vsqx";
             if (transWorker.VsqxV42VsqxV3(path as String, outPath))
             {
                 MessageBox.Show("转换完成!", "完成");
@@ -232,7 +231,7 @@ namespace VPR2VSQX4
 
         /// <summary>
         /// The three MIDI workers share one TransWorkerVtoMidi type and differ only in the method
-        /// called; each reports both success and failure.
+        /// called and the output suffix; each reports both success and failure.
         /// </summary>
         private void startVprToMidi(Object path)
         {
@@ -256,9 +255,7 @@ namespace VPR2VSQX4
         private void startVsq4ToMidi(Object path)
         {
             TransWorkerVtoMidi transWorker = new TransWorkerVtoMidi();
-            // The _V5ToMidi suffix is used for every MIDI source, so exporting song.vsqx and
-            // song.vpr from the same folder writes to the same song_V5ToMidi.mid.
-            String outPath = Path.GetDirectoryName(path as String) + "\\" + Path.GetFileNameWithoutExtension(path as String) + "_V5ToMidi.mid";
+            String outPath = Path.GetDirectoryName(path as String) + "\\" + Path.GetFileNameWithoutExtension(path as String) + "_V4ToMidi.mid";
             if (transWorker.Vsq42Midi(path as String, outPath))
             {
                 MessageBox.Show("转换完成!", "完成");
@@ -275,7 +272,7 @@ namespace VPR2VSQX4
         private void startVsq3ToMidi(Object path)
         {
             TransWorkerVtoMidi transWorker = new TransWorkerVtoMidi();
-            String outPath = Path.GetDirectoryName(path as String) + "\\" + Path.GetFileNameWithoutExtension(path as String) + "_V5ToMidi.mid";
+            String outPath = Path.GetDirectoryName(path as String) + "\\" + Path.GetFileNameWithoutExtension(path as String) + "_V3ToMidi.mid";
             if (transWorker.Vsq32Midi(path as String, outPath))
             {
                 MessageBox.Show("转换完成!", "完成");

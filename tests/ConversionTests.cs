@@ -1,7 +1,10 @@
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using System.Xml.Serialization;
 using VPR2VSQX4.TransWorker;
+using VPR2VSQX4.VprFile;
+using VPR2VSQX4.VsqxFile.Vsq4;
 using Xunit;
 
 namespace VPR2VSQX4.Tests
@@ -33,6 +36,12 @@ namespace VPR2VSQX4.Tests
             Assert.Equal(new[] { "vibDep", "vibRate" }, TestFiles.Ids(doc, "nStyle", "seq"));
             Assert.Equal(new[] { "0", "0" }, TestFiles.Values(doc, "cc", "p"));
             Assert.Equal(new[] { "64", "50" }, TestFiles.Values(doc.Descendants().Single(e => e.Name.LocalName == "nStyle"), "cc", "v"));
+            // The phonemes are the text of their element, so the model reads them back.
+            using (var file = File.OpenRead(outPath))
+            {
+                var back = (VsqDocument)new XmlSerializer(typeof(VsqDocument)).Deserialize(file);
+                Assert.Equal("l a", back.vsTrack[0].vsPart[0].note[0].Phonemes.Value[0].Value);
+            }
         }
 
         [Fact]
@@ -63,7 +72,7 @@ namespace VPR2VSQX4.Tests
         {
             string dir = TestFiles.NewFolder();
             string vsqx = TestFiles.Write(dir, "Song.vsqx", TestFiles.Vsq4);
-            string outPath = Path.Combine(dir, "Song_V5ToV3.vsqx");
+            string outPath = Path.Combine(dir, "Song_V4ToV3.vsqx");
 
             Assert.True(new TransWorkerV4toV3().VsqxV42VsqxV3(vsqx, outPath));
 
@@ -106,6 +115,31 @@ namespace VPR2VSQX4.Tests
         }
 
         [Fact]
+        public void TrackWithoutParts_KeepsItsTrackAndMixerUnit()
+        {
+            string dir = TestFiles.NewFolder();
+            string vpr = TestFiles.WriteVpr(dir, TestFiles.LeadTrack + ",{'type':0,'name':'Empty'}");
+
+            Assert.True(new TransWorkerV3().Vpr2VsqxV3(vpr, Path.Combine(dir, "v3.vsqx")));
+            XDocument v3 = XDocument.Load(Path.Combine(dir, "v3.vsqx"));
+            Assert.Equal(new[] { "Lead", "Empty" }, TestFiles.Values(v3, "trackName"));
+            Assert.Equal(new[] { "0", "1" }, TestFiles.Values(v3, "vsUnit", "vsTrackNo"));
+
+            Assert.True(new TransWorkerV4().Vpr2VsqxV4(vpr, Path.Combine(dir, "v4.vsqx")));
+            XDocument v4 = XDocument.Load(Path.Combine(dir, "v4.vsqx"));
+            Assert.Equal(new[] { "Lead", "Empty" }, TestFiles.Values(v4, "vsTrack", "name"));
+            Assert.Equal(new[] { "0", "1" }, TestFiles.Values(v4, "vsUnit", "tNo"));
+        }
+
+        [Fact]
+        public void OpenVprFile_ReadsTheLoopFlagUnderItsKey()
+        {
+            string vpr = TestFiles.WriteVpr(TestFiles.NewFolder(), TestFiles.LeadTrack);
+
+            Assert.True(VprFileReader.OpenVprFile(vpr).masterTrack.loop.isEnable);
+        }
+
+        [Fact]
         public void UnreadableVpr_GivesFalseAndNoOutput()
         {
             string dir = TestFiles.NewFolder();
@@ -123,7 +157,7 @@ namespace VPR2VSQX4.Tests
         {
             string dir = TestFiles.NewFolder();
             string vsqx = TestFiles.Write(dir, "Song.vsqx", TestFiles.Vsq3);
-            string outPath = Path.Combine(dir, "Song_V5ToV3.vsqx");
+            string outPath = Path.Combine(dir, "Song_V4ToV3.vsqx");
 
             Assert.False(new TransWorkerV4toV3().VsqxV42VsqxV3(vsqx, outPath));
             Assert.False(File.Exists(outPath));

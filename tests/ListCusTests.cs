@@ -44,4 +44,14 @@ namespace VPR2VSQX4.Tests
             Assert.Equal(new long[] { 3, 1, 2 }, KeysOf(list));
         }
     }
+
+    /// <summary>The enum reflection helper of the same library.</summary>
+    public class EnumMemberInfoTests
+    {
+        [Fact]
+        public void GetEnumFieldNameStrings_ListsOnlyTheMembers()
+        {
+            Assert.Equal(new[] { "ASC", "DESC" }, new PelvaRex.Info.EnumMemberInfo().GetEnumFieldNameStrings<eSortType>().ToArray());
+        }
+    }
 }

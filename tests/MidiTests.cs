@@ -40,7 +40,7 @@ namespace VPR2VSQX4.Tests
         {
             string dir = TestFiles.NewFolder();
             string vsqx = TestFiles.Write(dir, "Song.vsqx", TestFiles.Vsq4);
-            string mid = Path.Combine(dir, "Song_V5ToMidi.mid");
+            string mid = Path.Combine(dir, "Song_V4ToMidi.mid");
 
             Assert.True(new TransWorkerVtoMidi().Vsq42Midi(vsqx, mid));
 
@@ -54,7 +54,7 @@ namespace VPR2VSQX4.Tests
         {
             string dir = TestFiles.NewFolder();
             string vsqx = TestFiles.Write(dir, "Song.vsqx", TestFiles.Vsq3);
-            string mid = Path.Combine(dir, "Song_V5ToMidi.mid");
+            string mid = Path.Combine(dir, "Song_V3ToMidi.mid");
 
             Assert.True(new TransWorkerVtoMidi().Vsq32Midi(vsqx, mid));
 
@@ -68,10 +68,22 @@ namespace VPR2VSQX4.Tests
         {
             string dir = TestFiles.NewFolder();
             string vsqx = TestFiles.Write(dir, "Song.vsqx", TestFiles.Vsq3.Replace("<nume>4</nume>", "<nume>3</nume>"));
-            string mid = Path.Combine(dir, "Song_V5ToMidi.mid");
+            string mid = Path.Combine(dir, "Song_V3ToMidi.mid");
 
             Assert.False(new TransWorkerVtoMidi().Vsq32Midi(vsqx, mid));
             Assert.False(File.Exists(mid));
+        }
+
+        [Fact]
+        public void VsqxToMidi_WithoutAnOutputPath_WritesBesideTheInputAndKeepsIt()
+        {
+            string dir = TestFiles.NewFolder();
+            string vsqx = TestFiles.Write(dir, "Song.VSQX", TestFiles.Vsq3);
+
+            Assert.True(new VsqxToMidiLib.VsqxToMidi().VsqxToMidi_worker(vsqx));
+
+            Assert.Equal(TestFiles.Vsq3, File.ReadAllText(vsqx));
+            Assert.Equal(0, TestFiles.IndexOf(File.ReadAllBytes(Path.Combine(dir, "Song~.mid")), Header));
         }
     }
 }

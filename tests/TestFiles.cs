@@ -31,7 +31,7 @@ namespace VPR2VSQX4.Tests
         public static string WriteVpr(string dir, string tracks, string entryName = @"Project\sequence.json")
         {
             string json = (@"{'version':{'major':5,'minor':0,'revision':0},'vender':'Yamaha Corporation','title':'Song',
-                'masterTrack':{'samplingRate':44100,'tempo':{'events':[{'pos':0,'value':12000}]},'timeSig':{'events':[{'bar':0,'numer':4,'denom':4}]}},
+                'masterTrack':{'samplingRate':44100,'loop':{'isEnable':true,'begin':0,'end':7680},'tempo':{'events':[{'pos':0,'value':12000}]},'timeSig':{'events':[{'bar':0,'numer':4,'denom':4}]}},
                 'voices':[{'compID':'BCXXXXXX','name':'Voice'}],
                 'tracks':[" + tracks + "]}").Replace('\'', '"');
             string path = Path.Combine(dir, "Song.vpr");

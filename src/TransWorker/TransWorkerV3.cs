@@ -131,8 +131,8 @@ namespace VPR2VSQX4.TransWorker
                     t.vsTrackNo = (byte)v;
                     t.trackName = vsq3.BuildCDATA(Vocals[v].name);
                     t.comment = vsq3.BuildCDATA(Vocals[v].name);
-                    // When parts is null, neither vsTrack[v] nor vsUnit[v] is assigned, because
-                    // both assignments sit inside this block. Those slots stay null in the output.
+                    // When parts is null the track and its mixer unit are still written, with no
+                    // parts.
                     if (Vocals[v].parts != null)
                     {
                         t.Items = new musicalPart[Vocals[v].parts.Count];
@@ -330,23 +330,23 @@ namespace VPR2VSQX4.TransWorker
                             //
                             t.Items[p] = ps;
                         }
-
-                        VsqData.vsTrack[v] = t;
-
-                        //
-                        //Track's Mixer
-                        //
-                        VsqData.mixer.vsUnit[v] = new vsUnit();
-                        VsqData.mixer.vsUnit[v].vsTrackNo = (byte)v;
-                        VsqData.mixer.vsUnit[v].inGain = 0;
-                        VsqData.mixer.vsUnit[v].sendLevel = -898;
-                        VsqData.mixer.vsUnit[v].sendEnable = 0;
-                        // Boolean mute and solo flags become 0 or 1.
-                        VsqData.mixer.vsUnit[v].mute = (byte)(Vocals[v].isMuted == false ? 0 : 1);
-                        VsqData.mixer.vsUnit[v].solo = (byte)(Vocals[v].isSoloMode == false ? 0 : 1);
-                        VsqData.mixer.vsUnit[v].pan = 64;
-                        VsqData.mixer.vsUnit[v].vol = 0;
                     }
+
+                    VsqData.vsTrack[v] = t;
+
+                    //
+                    //Track's Mixer
+                    //
+                    VsqData.mixer.vsUnit[v] = new vsUnit();
+                    VsqData.mixer.vsUnit[v].vsTrackNo = (byte)v;
+                    VsqData.mixer.vsUnit[v].inGain = 0;
+                    VsqData.mixer.vsUnit[v].sendLevel = -898;
+                    VsqData.mixer.vsUnit[v].sendEnable = 0;
+                    // Boolean mute and solo flags become 0 or 1.
+                    VsqData.mixer.vsUnit[v].mute = (byte)(Vocals[v].isMuted == false ? 0 : 1);
+                    VsqData.mixer.vsUnit[v].solo = (byte)(Vocals[v].isSoloMode == false ? 0 : 1);
+                    VsqData.mixer.vsUnit[v].pan = 64;
+                    VsqData.mixer.vsUnit[v].vol = 0;
                 }
 
             }
@@ -364,9 +364,10 @@ namespace VPR2VSQX4.TransWorker
                 {
                     XmlSerializer s = new XmlSerializer(typeof(vsq3));
                     // FileMode.Create overwrites an existing output file.
-                    FileStream fs = new FileStream(VsqxV4File, FileMode.Create);
-                    s.Serialize(fs, VsqData);
-                    fs.Close();
+                    using (FileStream fs = new FileStream(VsqxV4File, FileMode.Create))
+                    {
+                        s.Serialize(fs, VsqData);
+                    }
                 }
 
                 return true;

@@ -283,7 +283,7 @@ namespace VPR2VSQX4.TransWorker
                                             Velocity=(byte)CurPartNote.velocity,
                                             Lyric=VsqDocument.BuildCDATA(CurPartNote.lyric),
                                             Phonemes=new typePhonemes(){
-                                               Value=VsqDocument.BuildCDATA(CurPartNote.phoneme)
+                                               Value=new System.Xml.XmlNode[] { VsqDocument.BuildCDATA(CurPartNote.phoneme) }
                                             },
                                             nStyle = new nStyle()
                                             {
@@ -360,23 +360,23 @@ namespace VPR2VSQX4.TransWorker
                                 vsPart_Item.planeSpecified = false;
                                 vsTrack_Item.vsPart[i_part] = vsPart_Item;
                             }
-                            // The vsTrack and its mixer unit are stored together, so both arrays
-                            // stay aligned by index.
-                            Vsqx4_Struct.vsTrack[i] = vsTrack_Item;
-                            //We also need to fill MixerObj
-                            Vsqx4_Struct.mixer.vsUnit[i]
-                                =new vsUnit()
-                            {
-                                TrackNumber=(byte)i,
-                                InputGain=0,
-                                SendLevel=-898,
-                                sEnable=0,
-                                Mute=(byte)(VSingerTrack[i].isMuted?1:0),
-                                Solo=(byte)(VSingerTrack[i].isSoloMode?1:0),
-                                Pan=64,
-                                Volume=0
-                            };
                         }
+                        // The vsTrack and its mixer unit are stored together, so both arrays
+                        // stay aligned by index.
+                        Vsqx4_Struct.vsTrack[i] = vsTrack_Item;
+                        //We also need to fill MixerObj
+                        Vsqx4_Struct.mixer.vsUnit[i]
+                            =new vsUnit()
+                        {
+                            TrackNumber=(byte)i,
+                            InputGain=0,
+                            SendLevel=-898,
+                            sEnable=0,
+                            Mute=(byte)(VSingerTrack[i].isMuted?1:0),
+                            Solo=(byte)(VSingerTrack[i].isSoloMode?1:0),
+                            Pan=64,
+                            Volume=0
+                        };
                     }
                 }
                 catch (Exception ex)
@@ -393,9 +393,10 @@ namespace VPR2VSQX4.TransWorker
                         XmlSerializer vsq_File = new XmlSerializer(typeof(VsqDocument));
                         // FileMode.Create truncates an existing target, so a failed serialization
                         // can leave a partial file behind.
-                        FileStream fs = new FileStream(VsqxV4File, FileMode.Create);
-                        vsq_File.Serialize(fs, Vsqx4_Struct);
-                        fs.Close();
+                        using (FileStream fs = new FileStream(VsqxV4File, FileMode.Create))
+                        {
+                            vsq_File.Serialize(fs, Vsqx4_Struct);
+                        }
                     }
                 }
                 catch (Exception ex)

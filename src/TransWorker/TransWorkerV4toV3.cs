@@ -481,14 +481,15 @@ namespace VPR2VSQX4.TransWorker
             {
                 XmlSerializer s = new XmlSerializer(typeof(vsq4));
                 //Fileを読み込んで、XmlSerializerを使って、オブジェクトに変換する
-                System.IO.Stream vsqStream = new System.IO.FileStream(FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                var settings = new System.Xml.XmlReaderSettings();
-                // DTDs are ignored and the resolver is null, so a source file cannot make the
-                // reader fetch external entities or expand declared ones.
-                settings.DtdProcessing = System.Xml.DtdProcessing.Ignore;
-                settings.XmlResolver = null;
-                vsq4data = (vsq4)s.Deserialize(System.Xml.XmlReader.Create(vsqStream, settings));
-                vsqStream.Close();
+                using (System.IO.Stream vsqStream = new System.IO.FileStream(FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+                {
+                    var settings = new System.Xml.XmlReaderSettings();
+                    // DTDs are ignored and the resolver is null, so a source file cannot make the
+                    // reader fetch external entities or expand declared ones.
+                    settings.DtdProcessing = System.Xml.DtdProcessing.Ignore;
+                    settings.XmlResolver = null;
+                    vsq4data = (vsq4)s.Deserialize(System.Xml.XmlReader.Create(vsqStream, settings));
+                }
             }
             catch { }
             return vsq4data;

@@ -7,24 +7,23 @@ namespace VPR2VSQX4.VprFile
 
 	/// <summary>
 	/// Data-contract model of one part in the zipped project's JSON; property names are lower-case
-	/// so they match the serialized keys, and every collection starts empty so a part read without
-	/// that key still iterates safely.
+	/// so they match the serialized keys. The initializers below hold only for parts built in code:
+	/// the serializer skips them, so a key absent from the data reads null, and the converters check
+	/// the notes and controllers for null.
 	/// </summary>
 	[Serializable()]
 	[DataContractAttribute()]
 	public class VprPart
 	{
 		/// <summary>
-		/// Strings default to empty rather than null so code reading an absent member gets ""
-		/// instead of a null reference.
+		/// Strings built in code default to empty rather than null.
 		/// </summary>
 		private string _name = "";
 		private long _pos;
 		private long _duration;
 		private string _styleName = "";
 		/// <summary>
-		/// Starts as a blank voice, so a part whose data omits the voice still has an object with
-		/// an empty compID and language 0.
+		/// Starts as a blank voice with an empty compID and language 0 in a part built in code.
 		/// </summary>
 		private VprLangVoice _voice = new VprLangVoice();
 

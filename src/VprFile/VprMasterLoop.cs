@@ -16,10 +16,9 @@ namespace VPR2VSQX4.VprFile
         private long _end = 0;
 
         /// <summary>
-        /// The JSON key must be "IsEnable", with that capitalisation, because DataMember uses the
-        /// property name.
+        /// DataMember uses the property name, so the JSON key is "isEnable".
         /// </summary>
-        [DataMember] public bool IsEnable { get { return _isEnable; } set { _isEnable = value; } }
+        [DataMember] public bool isEnable { get { return _isEnable; } set { _isEnable = value; } }
         [DataMember] public long begin { get { return _begin; } set { _begin = value; } }
         [DataMember] public long end { get { return _end; } set { _end = value; } }
     }

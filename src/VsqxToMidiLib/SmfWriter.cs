@@ -99,11 +99,11 @@ namespace VsqxToMidiLib
                     mCommonMIDI.musicalPart musPart = item is mCommonMIDI.musicalPart ? (mCommonMIDI.musicalPart)item : new mCommonMIDI.musicalPart();
 
                     // An event before the end of the pre-measure would get a negative time, so the
-                    // whole write stops with a message and leaves earlier tracks in the buffer.
+                    // whole write stops with a message and an exception, and no file is saved.
                     if (!(musPart.KeyTick >= (this.Resolution * 4) * this.preMeasure))
                     {
                         Microsoft.VisualBasic.Interaction.MsgBox("SystemError");
-                        return;
+                        throw new InvalidOperationException("SystemError");
                     }
 
                     // Drops the pre-measure from the time; with resolution 480 and preMeasure 1,

@@ -58,7 +58,7 @@ namespace VsqxToMidiLib
                 SetTrack();
 
                 if (pPathMidi == "")
-                { pPathMidi = pPathVsqx.Replace(".vsqx", "~.mid"); }
+                { pPathMidi = System.IO.Path.ChangeExtension(pPathVsqx, null) + "~.mid"; }
 
                 if (Microsoft.VisualBasic.CompilerServices.Versioned.IsNumeric(this.ProgramNo))
                 {

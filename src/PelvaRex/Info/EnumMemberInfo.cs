@@ -17,9 +17,9 @@ namespace PelvaRex.Info
         {
             System.Collections.ArrayList Ret = new System.Collections.ArrayList();
 
-            // GetFields returns public fields; for an enum this is only its static members, since
-            // the instance value__ field is not public.
-            foreach (System.Reflection.MemberInfo mi in typeof(T).GetFields())
+            // Only the static fields are the enum's members; the public instance field value__
+            // holds the underlying value and is left out.
+            foreach (System.Reflection.MemberInfo mi in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static))
             {
                 Ret.Add(mi.Name);
             }

@@ -15,7 +15,7 @@ namespace VPR2VSQX4.VsqxFile.Vsq4 {
         
         private bool lockFieldSpecified;
         
-        private System.Xml.XmlNode valueField;
+        private System.Xml.XmlNode[] valueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute("lock")]
         public byte LockState {
@@ -37,8 +37,8 @@ namespace VPR2VSQX4.VsqxFile.Vsq4 {
             }
         }
         
-        [System.Xml.Serialization.XmlAnyElementAttribute()]
-        public System.Xml.XmlNode Value {
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public System.Xml.XmlNode[] Value {
             get {
                 return this.valueField;
             }
