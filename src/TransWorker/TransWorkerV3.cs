@@ -18,7 +18,7 @@ namespace VPR2VSQX4.TransWorker
         /// Returns false when the archive cannot be read or any step throws, after showing a
         /// message box for thrown errors. Returns true once the XML file has been written.
         /// </summary>
-        public bool Vpr2VsqxV3(string VprFile, string VsqxV4File)
+        public bool Vpr2VsqxV3(string VprFile, string VsqxV3File)
         {
             vsq3 VsqData = null;
             VprJsonModel VprData = VprFileReader.OpenVprFile(VprFile);
@@ -364,7 +364,7 @@ namespace VPR2VSQX4.TransWorker
                 {
                     XmlSerializer s = new XmlSerializer(typeof(vsq3));
                     // FileMode.Create overwrites an existing output file.
-                    using (FileStream fs = new FileStream(VsqxV4File, FileMode.Create))
+                    using (FileStream fs = new FileStream(VsqxV3File, FileMode.Create))
                     {
                         s.Serialize(fs, VsqData);
                     }

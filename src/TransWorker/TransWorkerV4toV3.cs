@@ -11,17 +11,16 @@ namespace VPR2VSQX4.TransWorker
     class TransWorkerV4toV3
     {
         /// <summary>
-        /// Despite their names, the first argument is the source file that is read and the second
-        /// is the destination that is written. Returns false when reading, conversion or writing
-        /// fails; no exception escapes from read or write.
+        /// Reads the vsq4 source file and writes the vsq3 destination. Returns false when reading,
+        /// conversion or writing fails; no exception escapes from read or write.
         /// </summary>
-        public bool VsqxV42VsqxV3(string VsqxV3File, string VsqxV4File)
+        public bool VsqxV42VsqxV3(string VsqxV4File, string VsqxV3File)
         {
-            vsq4 S = ReadVSQ4(VsqxV3File);
+            vsq4 S = ReadVSQ4(VsqxV4File);
             if (S == null) return false;
             VsqxFile.Vsq3.vsq3 vsq3data = Convert(S);
             if (vsq3data == null) return false;
-            if (WriteVSQ3(vsq3data, VsqxV4File)) return true;
+            if (WriteVSQ3(vsq3data, VsqxV3File)) return true;
             return false;
         }
 
