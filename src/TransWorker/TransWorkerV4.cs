@@ -239,14 +239,14 @@ namespace VPR2VSQX4.TransWorker
                                             //Read Every Ctrl Item
                                             for (int i_event = 0; i_event < Work_Cur_CC_Item.events.Count; i_event++)
                                             {
-                                                var Work_Cur_ControllEvents = Work_Cur_CC_Item.events[i_event];
+                                                var Work_Cur_CC_Event = Work_Cur_CC_Item.events[i_event];
                                                 ControlChange cc_item = new ControlChange()
                                                 {
-                                                    t = (int)Work_Cur_ControllEvents.pos,
+                                                    t = (int)Work_Cur_CC_Event.pos,
                                                     v = new typeParamAttr()
                                                     {
                                                         id = ControllerName,
-                                                        Value = (int)Work_Cur_ControllEvents.value
+                                                        Value = (int)Work_Cur_CC_Event.value
                                                     }
                                                 };
                                                 // The character curve is shifted up by 64 before it

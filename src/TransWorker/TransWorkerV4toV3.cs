@@ -164,9 +164,9 @@ namespace VPR2VSQX4.TransWorker
             // file says.
             D.vender = VsqxFile.Vsq3.vsq3.BuildCDATA("Yamaha corporation");
             D.version = VsqxFile.Vsq3.vsq3.BuildCDATA("3.0.0.11");
-            //creat vociceTable
-            D.vVoiceTable = CopyvVociceTableOrignal(S.vVoiceTable);
-            //creat tracklist
+            //create voiceTable
+            D.vVoiceTable = CopyvVoiceTable(S.vVoiceTable);
+            //create tracklist
             D.vsTrack = new VsqxFile.Vsq3.vsTrack[S.vsTrack.Length];
             for (int i = 0; i < S.vsTrack.Length; i++)
             {
@@ -443,7 +443,7 @@ namespace VPR2VSQX4.TransWorker
         /// so the output can be shorter than the source voice table. A null table returns null, an
         /// empty one an empty array. vPrm is read without a check.
         /// </summary>
-        private VsqxFile.Vsq3.vVoice[] CopyvVociceTableOrignal(vVoice[] S)
+        private VsqxFile.Vsq3.vVoice[] CopyvVoiceTable(vVoice[] S)
         {
             if (S == null) return null;
             var DI = new List<VsqxFile.Vsq3.vVoice>();

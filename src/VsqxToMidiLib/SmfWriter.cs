@@ -7,7 +7,7 @@ namespace VsqxToMidiLib
 {
     /// <summary>
     /// Builds a format-1 MIDI file in two buffers: _MsNTrack gathers the voice tracks and _Ms gets
-    /// the header and conductor track, so SetNormalTack must run before SaveMidi.
+    /// the header and conductor track, so SetNormalTrack must run before SaveMidi.
     /// </summary>
     public class SmfWriter
     {
@@ -66,7 +66,7 @@ namespace VsqxToMidiLib
             this._MsNTrack = new System.IO.MemoryStream();
         }
         //ラップメソッド
-        public void SetNormalTack(Object pTracklist)
+        public void SetNormalTrack(Object pTracklist)
         {
             List<mCommonMIDI.TrackTag> TrackList = new List<mCommonMIDI.TrackTag>();
 
@@ -136,8 +136,8 @@ namespace VsqxToMidiLib
 
                 // The track length goes into four big-endian bytes after "MTrk"; it counts only
                 // the event bytes, not the eight header bytes.
-                Int32 trackSizd = Int32.Parse(Microsoft.VisualBasic.Conversion.Hex(msNote.Length), System.Globalization.NumberStyles.HexNumber);
-                Byte[] trackSize = BitConverter.GetBytes(trackSizd);   //NumberをByte配列に転換
+                Int32 trackLength = Int32.Parse(Microsoft.VisualBasic.Conversion.Hex(msNote.Length), System.Globalization.NumberStyles.HexNumber);
+                Byte[] trackSize = BitConverter.GetBytes(trackLength);   //NumberをByte配列に転換
                 if (BitConverter.IsLittleEndian) { trackSize = this.ReverseBytes(trackSize); } //リトルエンディアンならReverse
 
                 System.IO.MemoryStream msNTrack = this._MsNTrack;
@@ -170,11 +170,11 @@ namespace VsqxToMidiLib
 
             #region Conductor
 
-            System.IO.MemoryStream msCondactor = new System.IO.MemoryStream();
+            System.IO.MemoryStream msConductor = new System.IO.MemoryStream();
 
             Byte[] HeaderC = System.Text.Encoding.ASCII.GetBytes("MTrk");
 
-            this.SetTrackName(msCondactor, GetDelta((long)0, (long)0), "Conductor");
+            this.SetTrackName(msConductor, GetDelta((long)0, (long)0), "Conductor");
             long preTick = 0;
             for (short i = 0; i <= pTempoList.Count - 1; i++)
             {
@@ -182,27 +182,27 @@ namespace VsqxToMidiLib
                 bool hast = i == 0;
                 if (hast)
                 {
-                    this.SetTempo(msCondactor, GetDelta(pTempo.postTick, (long)0), (short)pTempo.bpm);
+                    this.SetTempo(msConductor, GetDelta(pTempo.posTick, (long)0), (short)pTempo.bpm);
                     // Time signature 4/4, which is the only meter VsqxToMidi_worker lets through;
                     // it goes out once, right after the first tempo.
-                    Byte[] TempoHeader = { 0x0, 0xFF, 0x58, 0x04, 0x04, 0x02, 0x18, 0x08 };
-                    msCondactor.Write(TempoHeader, _offset, TempoHeader.Length);
+                    Byte[] TimeSignature = { 0x0, 0xFF, 0x58, 0x04, 0x04, 0x02, 0x18, 0x08 };
+                    msConductor.Write(TimeSignature, _offset, TimeSignature.Length);
                 }
                 else
                 {
-                    this.SetTempo(msCondactor, GetDelta(pTempo.postTick, preTick), (short)pTempo.bpm);
+                    this.SetTempo(msConductor, GetDelta(pTempo.posTick, preTick), (short)pTempo.bpm);
                 }
-                preTick = pTempo.postTick;
+                preTick = pTempo.posTick;
             } 
             
             Byte[] Footer = { 0x0, 0xFF, 0x2F, 0x0 };
-            msCondactor.Write(Footer, _offset, Footer.Length);
+            msConductor.Write(Footer, _offset, Footer.Length);
 
-            Byte[] HeaderSize = BitConverter.GetBytes(Int32.Parse(Microsoft.VisualBasic.Conversion.Hex(msCondactor.Length), System.Globalization.NumberStyles.HexNumber));
+            Byte[] HeaderSize = BitConverter.GetBytes(Int32.Parse(Microsoft.VisualBasic.Conversion.Hex(msConductor.Length), System.Globalization.NumberStyles.HexNumber));
             if (BitConverter.IsLittleEndian) { HeaderSize = this.ReverseBytes(HeaderSize); } //リトルエンディアンならReverse
             ms.Write(HeaderC, _offset, HeaderC.Length);
             ms.Write(HeaderSize, _offset, HeaderSize.Length);
-            ms.Write(msCondactor.GetBuffer(), _offset, (int)msCondactor.Length);
+            ms.Write(msConductor.GetBuffer(), _offset, (int)msConductor.Length);
             
             #endregion
             

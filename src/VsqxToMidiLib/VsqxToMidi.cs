@@ -70,7 +70,7 @@ namespace VsqxToMidiLib
                 sm.Resolution = Microsoft.VisualBasic.CompilerServices.Conversions.ToUShort(_Doc["vsq3"]["masterTrack"]["resolution"].InnerText);
                 sm.preMeasure = Microsoft.VisualBasic.CompilerServices.Conversions.ToUShort(_Doc["vsq3"]["masterTrack"]["preMeasure"].InnerText);
 
-                sm.SetNormalTack(this._TrackList);
+                sm.SetNormalTrack(this._TrackList);
                 sm.SaveMidi(pPathMidi,this._tempoList);
 
                 return System.IO.File.Exists(pPathMidi);
@@ -107,12 +107,12 @@ namespace VsqxToMidiLib
                     mCommonMIDI.musicalPart mp = new mCommonMIDI.musicalPart();
                     this._PartList = new PelvaRex.Dao.ListCus<mCommonMIDI.musicalPart>();
 
-                    foreach (System.Xml.XmlElement elementist in GetXmlElementArray(tr, "musicalPart"))
+                    foreach (System.Xml.XmlElement partElement in GetXmlElementArray(tr, "musicalPart"))
                     {
-                        long posTick = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(elementist["posTick"].InnerText);
+                        long posTick = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(partElement["posTick"].InnerText);
 
                         #region mCtrl
-                        foreach (System.Xml.XmlElement mcr in elementist.GetElementsByTagName("mCtrl"))
+                        foreach (System.Xml.XmlElement mcr in partElement.GetElementsByTagName("mCtrl"))
                         {
                             mp.posTick = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(mcr["posTick"].InnerText);
 
@@ -132,7 +132,7 @@ namespace VsqxToMidiLib
                         #endregion
 
                         #region sCtrl
-                        foreach (System.Xml.XmlElement mcr in elementist.GetElementsByTagName("sCtrl"))
+                        foreach (System.Xml.XmlElement mcr in partElement.GetElementsByTagName("sCtrl"))
                         {
                             mp.posTick = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(mcr["posTick"].InnerText);
 
@@ -150,7 +150,7 @@ namespace VsqxToMidiLib
                         #endregion
 
                         #region note
-                        foreach (System.Xml.XmlElement cr in elementist.GetElementsByTagName("note"))
+                        foreach (System.Xml.XmlElement cr in partElement.GetElementsByTagName("note"))
                         {
                             mp.Control = "NOTEON";
                             mp.posTick = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(cr["posTick"].InnerText);
@@ -232,7 +232,7 @@ namespace VsqxToMidiLib
 
                     if (cr.Name == "tempo")
                     {
-                        tempo.postTick = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(cr.FirstChild.InnerText);
+                        tempo.posTick = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(cr.FirstChild.InnerText);
                         // The stored tempo is BPM times 100, so 12000 becomes 120.
                         tempo.bpm = (int)Math.Round(Microsoft.VisualBasic.Conversion.Val(cr.LastChild.InnerText) / (double)100);
 

@@ -22,7 +22,7 @@ namespace VsqxToMidiLib
         //=========================================================
         public struct TempoTag
         {
-            public long postTick;
+            public long posTick;
             public int bpm;
         }
 
