@@ -183,7 +183,7 @@ namespace VPR2VSQX4.TransWorker
                             // The singer bank number comes from the part voice's langID, narrowed
                             // to byte. The program number is always 0.
                             ps.singer[0].vBS = (byte)part.voice.langID;
-                            ps.singer[0].vPC = (byte)0;
+                            ps.singer[0].vPC = 0;
 
                             List<mCtrl> ctrls = new List<mCtrl>();
                             if (part.controllers != null)

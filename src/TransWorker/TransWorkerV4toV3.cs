@@ -31,9 +31,8 @@ namespace VPR2VSQX4.TransWorker
         /// returning null. Element order and null slots are kept throughout, so output indices
         /// match source indices.
         /// </summary>
-        public VsqxFile.Vsq3.vsq3 Convert(vsq4 Source)
+        public VsqxFile.Vsq3.vsq3 Convert(vsq4 S)
         {
-            vsq4 S = Source;
             var D = new VsqxFile.Vsq3.vsq3();
             // aux is the only top-level array that is optional; when absent or empty, D.aux stays
             // null and the element is omitted.
@@ -419,20 +418,20 @@ namespace VPR2VSQX4.TransWorker
         /// <summary>
         /// Same field mapping as VSTPluginCopy for the single send/return plugin; null gives null.
         /// </summary>
-        private VsqxFile.Vsq3.vstPluginSR VSTPluginSRCopy(plugSR Plugins)
+        private VsqxFile.Vsq3.vstPluginSR VSTPluginSRCopy(plugSR Plugin)
         {
-            if (Plugins != null)
+            if (Plugin != null)
             {
                 var p = new VsqxFile.Vsq3.vstPluginSR();
-                p.bypass = Plugins.bypass;
-                p.enable = Plugins.enable;
-                p.vstPluginID = VsqxFile.Vsq3.vsq3.BuildCDATA(Plugins.id);
-                p.vstPluginName = VsqxFile.Vsq3.vsq3.BuildCDATA(Plugins.name);
-                p.vstSDKVersion = Plugins.sdkVer;
-                p.vstParamVal = Plugins.vPrm;
-                p.vstParamNum = Plugins.ParameterCount;
-                p.vstPresetNo = Plugins.presetNo;
-                p.vstPresetNoSpecified = Plugins.presetNoSpecified;
+                p.bypass = Plugin.bypass;
+                p.enable = Plugin.enable;
+                p.vstPluginID = VsqxFile.Vsq3.vsq3.BuildCDATA(Plugin.id);
+                p.vstPluginName = VsqxFile.Vsq3.vsq3.BuildCDATA(Plugin.name);
+                p.vstSDKVersion = Plugin.sdkVer;
+                p.vstParamVal = Plugin.vPrm;
+                p.vstParamNum = Plugin.ParameterCount;
+                p.vstPresetNo = Plugin.presetNo;
+                p.vstPresetNoSpecified = Plugin.presetNoSpecified;
                 return p;
             }
             return null;
@@ -456,8 +455,7 @@ namespace VPR2VSQX4.TransWorker
                     dbi.compID = VsqxFile.Vsq3.vsq3.BuildCDATA(item.id);
                     dbi.vBS = item.BankSelect;
                     dbi.vPC = item.ProgramChange;
-                    var name = item.name;
-                    dbi.vVoiceName = VsqxFile.Vsq3.vsq3.BuildCDATA(name);
+                    dbi.vVoiceName = VsqxFile.Vsq3.vsq3.BuildCDATA(item.name);
 
                     dbi.vVoiceParam = new VsqxFile.Vsq3.vVoiceParam();
 

@@ -41,11 +41,11 @@ namespace VPR2VSQX4.VprFile
                                 ms.Write(buf, 0, size);
                             }
                             ms.Position = 0;
-                            Object Obj = VprJsonModel.Deserialize_JSON(ms);
+                            VprJsonModel Obj = VprJsonModel.Deserialize_JSON(ms);
                             ms.Close();
-                            if (Obj != null && Obj.GetType() == typeof(VprJsonModel))
+                            if (Obj != null)
                             {
-                                return (VprJsonModel)Obj;
+                                return Obj;
                             }
                         }
                     }

@@ -61,8 +61,7 @@ namespace VPR2VSQX4.VprFile
             using (MemoryStream stream2 = new MemoryStream(System.Text.Encoding.Unicode.GetBytes(jstr)))
             {
                 DataContractJsonSerializer deserializer = new DataContractJsonSerializer(typeof(VprJsonModel));
-                VprJsonModel vpr = (VprJsonModel)deserializer.ReadObject(stream2);
-                VprJson = vpr; 
+                VprJson = (VprJsonModel)deserializer.ReadObject(stream2);
             }
             return VprJson;
         }

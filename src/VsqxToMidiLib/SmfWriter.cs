@@ -68,21 +68,18 @@ namespace VsqxToMidiLib
         //ラップメソッド
         public void SetNormalTrack(Object pTracklist)
         {
-            List<mCommonMIDI.TrackTag> TrackList = new List<mCommonMIDI.TrackTag>();
-
-            TrackList = (List<mCommonMIDI.TrackTag>)pTracklist;
+            List<mCommonMIDI.TrackTag> TrackList = (List<mCommonMIDI.TrackTag>)pTracklist;
             PelvaRex.Info.EnumMemberInfo eni = new PelvaRex.Info.EnumMemberInfo();
 
 
-            foreach (Object track in TrackList)
+            foreach (mCommonMIDI.TrackTag t in TrackList)
             {
-                mCommonMIDI.TrackTag t = track is mCommonMIDI.TrackTag ? (mCommonMIDI.TrackTag)track : new mCommonMIDI.TrackTag();
 
                 System.IO.MemoryStream msNote = new System.IO.MemoryStream();
                 msNote.Position = 0;
                 Byte[] Header = System.Text.Encoding.ASCII.GetBytes("MTrk");
 
-                this.SetTrackName(msNote, this.GetDelta((long)0, (long)0), t.trackName);
+                this.SetTrackName(msNote, this.GetDelta(0, 0), t.trackName);
 
                 Byte[] pb = { 0x0, 0xFF, 0x21, 0x01, 0x00 }; //ポートチャンネル
                 msNote.Write(pb, _offset, pb.Length);
@@ -94,10 +91,8 @@ namespace VsqxToMidiLib
                 Byte[] pb2 = { 0x0, 0xC0, bprg }; //プログラムチェンジ
                 msNote.Write(pb2, _offset, pb2.Length);
                 long preTick = 0;
-                foreach (var item in t.musicalPart)
+                foreach (mCommonMIDI.musicalPart musPart in t.musicalPart)
                 {
-                    mCommonMIDI.musicalPart musPart = item is mCommonMIDI.musicalPart ? (mCommonMIDI.musicalPart)item : new mCommonMIDI.musicalPart();
-
                     // An event before the end of the pre-measure would get a negative time, so the
                     // whole write stops with a message and an exception, and no file is saved.
                     if (!(musPart.KeyTick >= (this.Resolution * 4) * this.preMeasure))
@@ -174,15 +169,14 @@ namespace VsqxToMidiLib
 
             Byte[] HeaderC = System.Text.Encoding.ASCII.GetBytes("MTrk");
 
-            this.SetTrackName(msConductor, GetDelta((long)0, (long)0), "Conductor");
+            this.SetTrackName(msConductor, GetDelta(0, 0), "Conductor");
             long preTick = 0;
             for (short i = 0; i <= pTempoList.Count - 1; i++)
             {
                 mCommonMIDI.TempoTag pTempo = pTempoList[i];
-                bool hast = i == 0;
-                if (hast)
+                if (i == 0)
                 {
-                    this.SetTempo(msConductor, GetDelta(pTempo.posTick, (long)0), (short)pTempo.bpm);
+                    this.SetTempo(msConductor, GetDelta(pTempo.posTick, 0), (short)pTempo.bpm);
                     // Time signature 4/4, which is the only meter VsqxToMidi_worker lets through;
                     // it goes out once, right after the first tempo.
                     Byte[] TimeSignature = { 0x0, 0xFF, 0x58, 0x04, 0x04, 0x02, 0x18, 0x08 };
@@ -208,8 +202,7 @@ namespace VsqxToMidiLib
             
             // The voice tracks are appended after the conductor, so the conductor is always the
             // first track.
-            System.IO.MemoryStream msIn = this._Ms;
-            msIn.Write(this._MsNTrack.GetBuffer(), _offset, (int)this._MsNTrack.Length);
+            this._Ms.Write(this._MsNTrack.GetBuffer(), _offset, (int)this._MsNTrack.Length);
 
             System.IO.File.WriteAllBytes(pPath, this._Ms.ToArray());
         }
@@ -345,7 +338,7 @@ namespace VsqxToMidiLib
         {
             int highPos = inArray.Length - 1;
             int lowPos = 0;
-            for (int i = (int)((double)highPos / 2); i >= 0; i += -1)
+            for (int i = highPos / 2; i >= 0; i += -1)
             {
                 byte temp = inArray[lowPos];
                 inArray[lowPos] = inArray[highPos];

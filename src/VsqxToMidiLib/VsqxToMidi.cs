@@ -62,7 +62,7 @@ namespace VsqxToMidiLib
 
                 if (Microsoft.VisualBasic.CompilerServices.Versioned.IsNumeric(this.ProgramNo))
                 {
-                    sm.ProgramNo = (UInt16)this.ProgramNo;
+                    sm.ProgramNo = this.ProgramNo;
                 }
                 else
                 { sm.ProgramNo = 1; }
@@ -125,7 +125,7 @@ namespace VsqxToMidiLib
 
                             // The sort key orders by tick first and by control id within a tick;
                             // this stays correct only while the enum values are below 1000.
-                            mp.SortKey = mp.KeyTick * (long)1000 + (int)eni.GetEnumValue<mCommonMIDI.ControlChange>(mp.Control);
+                            mp.SortKey = mp.KeyTick * 1000 + (int)eni.GetEnumValue<mCommonMIDI.ControlChange>(mp.Control);
                            
                             this._PartList.Add(mp);
                         } 
@@ -143,7 +143,7 @@ namespace VsqxToMidiLib
                             mp.PartPosTick = posTick;
                             mp.KeyTick = mp.PartPosTick + mp.posTick;
 
-                            mp.SortKey = mp.KeyTick * (long)1000 + (int)eni.GetEnumValue<mCommonMIDI.ControlChange>(mp.Control);
+                            mp.SortKey = mp.KeyTick * 1000 + (int)eni.GetEnumValue<mCommonMIDI.ControlChange>(mp.Control);
 
                             this._PartList.Add(mp);
                         } 
@@ -162,14 +162,14 @@ namespace VsqxToMidiLib
                             mp.PartPosTick = posTick;
                             mp.KeyTick = mp.PartPosTick + mp.posTick;
 
-                            mp.SortKey = mp.KeyTick * (long)1000 + (int)eni.GetEnumValue<mCommonMIDI.ControlChange>(mp.Control);
+                            mp.SortKey = mp.KeyTick * 1000 + (int)eni.GetEnumValue<mCommonMIDI.ControlChange>(mp.Control);
 
                             this._PartList.Add(mp);
 
                             mp.Control = "NOTEOFF";
                             // The note-off time is the note-on time plus the duration; KeyTick
                             // still holds the note-on value at this point.
-                            mp.posTick = (long)Math.Round((double)mp.posTick + Microsoft.VisualBasic.Conversion.Val(mp.durTick));
+                            mp.posTick = (long)Math.Round(mp.posTick + Microsoft.VisualBasic.Conversion.Val(mp.durTick));
                             mp.durTick = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(cr["durTick"].InnerText);
                             mp.noteNum = (Int16)Math.Round(Microsoft.VisualBasic.Conversion.Val(cr["noteNum"].InnerText));
                             mp.velocity = 0;
@@ -178,7 +178,7 @@ namespace VsqxToMidiLib
                             mp.PartPosTick = posTick;
                             mp.KeyTick = mp.KeyTick + mp.durTick;
 
-                            mp.SortKey = mp.KeyTick * (long)1000 + (int)eni.GetEnumValue<mCommonMIDI.ControlChange>(mp.Control);
+                            mp.SortKey = mp.KeyTick * 1000 + (int)eni.GetEnumValue<mCommonMIDI.ControlChange>(mp.Control);
 
                             this._PartList.Add(mp);
                         } 
@@ -234,7 +234,7 @@ namespace VsqxToMidiLib
                     {
                         tempo.posTick = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(cr.FirstChild.InnerText);
                         // The stored tempo is BPM times 100, so 12000 becomes 120.
-                        tempo.bpm = (int)Math.Round(Microsoft.VisualBasic.Conversion.Val(cr.LastChild.InnerText) / (double)100);
+                        tempo.bpm = (int)Math.Round(Microsoft.VisualBasic.Conversion.Val(cr.LastChild.InnerText) / 100);
 
                         this._tempoList.Add(tempo);
                     }

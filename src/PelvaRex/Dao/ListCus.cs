@@ -64,7 +64,7 @@ namespace PelvaRex.Dao
                 //ソート
                 this.Sort(CompareCus);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
                 this.IsError = true;
             }
@@ -164,13 +164,11 @@ namespace PelvaRex.Dao
                 }
 
                 //戻り値をObjectにすることで型チェック逃れ。フィールド削除を想定
-                object RetObj = Struc.GetType().InvokeMember(this._SortKey
+                Value = Struc.GetType().InvokeMember(this._SortKey
                                                                 , BindingFlags.GetField, null
                                                                 , Struc, null);
-
-                Value = RetObj;
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
                 this.IsError = true;
             }

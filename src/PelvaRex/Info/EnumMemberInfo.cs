@@ -34,12 +34,10 @@ namespace PelvaRex.Info
             // Enumの型を変数で指定したい場合はintにしてしまう。
             T Obj = default(T);
             // GetType is called on default(T), so a reference type T gives a null Obj and a
-            // NullReferenceException here; an unknown field name leaves User null and fails on the
+            // NullReferenceException here; an unknown field name leaves fi null and fails on the
             // next line.
-            System.Reflection.FieldInfo User = Obj.GetType().GetField(pFieldName);
-            // For a static enum field the object passed to GetValue is ignored, so the result is
-            // just the named member.
-            return (T)User.GetValue(User.ToString());
+            System.Reflection.FieldInfo fi = Obj.GetType().GetField(pFieldName);
+            return (T)fi.GetValue(null);
         }
 
         //======================================================================
