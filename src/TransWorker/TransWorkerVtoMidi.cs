@@ -18,13 +18,13 @@ namespace VPR2VSQX4.TransWorker
 
             System.IO.Directory.CreateDirectory(temp);
 
-            String CotVSQ = temp + "\\" + System.IO.Path.GetRandomFileName() + "_V5tmp.tmp";
+            String TempVSQ = temp + "\\" + System.IO.Path.GetRandomFileName() + "_V5tmp.tmp";
 
             // The VPR file is first converted to VSQX3, which is the only format VsqxToMidi reads.
-            if (tf.Vpr2VsqxV3(VprFile, CotVSQ))
+            if (tf.Vpr2VsqxV3(VprFile, TempVSQ))
             {
                 VsqxToMidi sm = new VsqxToMidi();
-                if (sm.VsqxToMidi_worker(CotVSQ, Midi))
+                if (sm.VsqxToMidi_worker(TempVSQ, Midi))
                     return true;
             }
 
@@ -40,13 +40,13 @@ namespace VPR2VSQX4.TransWorker
 
             System.IO.Directory.CreateDirectory(temp);
 
-            String CotVSQ = temp + "\\" + System.IO.Path.GetRandomFileName() + "_V4tmp.tmp";
+            String TempVSQ = temp + "\\" + System.IO.Path.GetRandomFileName() + "_V4tmp.tmp";
 
             // VSQX4 goes through VSQX3 first for the same reason.
-            if (tf.VsqxV42VsqxV3(VsqxFile, CotVSQ))
+            if (tf.VsqxV42VsqxV3(VsqxFile, TempVSQ))
             {
                 VsqxToMidi sm = new VsqxToMidi();
-                if (sm.VsqxToMidi_worker(CotVSQ, Midi))
+                if (sm.VsqxToMidi_worker(TempVSQ, Midi))
                     return true;
             }
 
