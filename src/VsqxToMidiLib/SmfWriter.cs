@@ -74,7 +74,6 @@ namespace VsqxToMidiLib
 
             foreach (mCommonMIDI.TrackTag t in TrackList)
             {
-
                 System.IO.MemoryStream msNote = new System.IO.MemoryStream();
                 msNote.Position = 0;
                 Byte[] Header = System.Text.Encoding.ASCII.GetBytes("MTrk");

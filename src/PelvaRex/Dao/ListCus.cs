@@ -165,8 +165,8 @@ namespace PelvaRex.Dao
 
                 //戻り値をObjectにすることで型チェック逃れ。フィールド削除を想定
                 Value = Struc.GetType().InvokeMember(this._SortKey
-                                                                , BindingFlags.GetField, null
-                                                                , Struc, null);
+                                                     , BindingFlags.GetField, null
+                                                     , Struc, null);
             }
             catch (System.Exception)
             {
